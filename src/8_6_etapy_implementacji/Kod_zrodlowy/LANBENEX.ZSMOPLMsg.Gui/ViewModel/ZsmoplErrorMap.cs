@@ -1,0 +1,82 @@
+using System.Collections.Generic;
+
+namespace LANBENEX.ZSMOPLMsg.Gui.ViewModel
+{
+    public static class ZsmoplErrorMap
+    {
+        private const string ErrorLabel = "Błąd";
+        private const string WarningLabel = "Ostrzeżenie";
+
+        public static readonly Dictionary<string, string> ErrorMapping = new Dictionary<string, string>()
+        {
+            { "KM1", ErrorLabel },
+            { "KM2", ErrorLabel },
+            { "KM3", ErrorLabel },
+            { "KM4", ErrorLabel },
+            { "KM6", ErrorLabel },
+            { "TROS2", WarningLabel },
+            { "TROS4", ErrorLabel },
+            { "TROS5", WarningLabel },
+            { "TROS6", ErrorLabel },
+            { "TROS7", ErrorLabel },
+            { "TROS8", WarningLabel },
+            { "TROS9", ErrorLabel },
+            { "TROS10", WarningLabel },
+            { "TROS11", ErrorLabel },
+            { "TROS12", ErrorLabel },
+            { "TROS13", ErrorLabel },
+            { "TROS14", WarningLabel },
+            { "TROS15", WarningLabel },
+            { "TROS17", ErrorLabel },
+            { "TROS18", ErrorLabel },
+            { "TROS19", ErrorLabel },
+            { "TROS20", ErrorLabel },
+            { "TROS21", ErrorLabel },
+            { "TROS22", ErrorLabel },
+            { "TROS23", ErrorLabel },
+            { "TROS24", ErrorLabel },
+            { "TROS25", ErrorLabel },
+            { "TROS26", ErrorLabel },
+            { "TROS27", ErrorLabel },
+            { "TROS28", ErrorLabel },
+            { "TROS29", ErrorLabel },
+            { "TROS30", ErrorLabel },
+            { "TROS31", ErrorLabel },
+            { "TROS32", ErrorLabel },
+            { "TROS48", ErrorLabel },
+            { "TROS49", ErrorLabel },
+            { "TROS50", ErrorLabel },
+            { "TROSPOZ31", ErrorLabel },
+            { "TROSPOZ32", WarningLabel },
+            { "TROSPOZ33", WarningLabel },
+            { "TROSPOZ34", WarningLabel },
+            { "TROSPOZ35", WarningLabel },
+            { "TROSPOZ36", ErrorLabel },
+            { "TROSPOZ37", ErrorLabel },
+            { "TROSPOZ38", ErrorLabel },
+            { "TROSPOZ39", ErrorLabel },
+            { "TROSPOZ40", ErrorLabel },
+            { "TROSPOZ41", ErrorLabel },
+            { "TROSPOZ42", ErrorLabel },
+            { "TROSPOZ43", ErrorLabel },
+            { "TROSPOZ44", ErrorLabel },
+            { "TROSPOZ70", ErrorLabel },
+            { "TROSPOZ71", ErrorLabel },
+            { "TROSPOZ75", ErrorLabel },
+            { "TROSPOZ76", ErrorLabel },
+            { "TROSPOZ77", ErrorLabel },
+            { "TRZB1", WarningLabel },
+            { "TRZB2", ErrorLabel },
+            { "TRZB3", ErrorLabel },
+            { "TRPD1", WarningLabel },
+            { "TRPD2", ErrorLabel },
+            { "TRPD3", ErrorLabel },
+            { "TRPD4", ErrorLabel },
+            { "TRPD5", ErrorLabel },
+            { "TRPD8", ErrorLabel },
+            { "TRPDPLAN9", ErrorLabel },
+            { "TRPDPLAN10", ErrorLabel },
+            { "TRPDPLAN11", ErrorLabel }
+        };
+    }
+}

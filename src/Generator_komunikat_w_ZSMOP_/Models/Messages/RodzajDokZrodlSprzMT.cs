@@ -1,0 +1,14 @@
+namespace LANBENEX.ZSMOPLMsg.Gui.Models.Messages
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    public enum RodzajDokZrodlSprzMT
+    {
+        /// <remarks/>
+        FA,
+
+        /// <remarks/>
+        PA,
+    }
+}

@@ -1,0 +1,7 @@
+namespace LANBENEX.ZSMOPLMsg.Gui.Services.Interfaces
+{
+    public interface IFileHashCalculator
+    {
+        string CalculateHash(string filePath);
+    }
+}

@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace LANBENEX.ZSMOPLMsg.Gui.ViewModel.Interfaces
+{
+    public interface ILoadedLifecycle
+    {
+        Task OnLoaded();
+    }
+}

@@ -1,0 +1,9 @@
+namespace LANBENEX.ZSMOPLMsg.Gui.Enums
+{
+    public enum SubmitDialogResult
+    {
+        Undefined,
+        Cancel,
+        Submit
+    }
+}

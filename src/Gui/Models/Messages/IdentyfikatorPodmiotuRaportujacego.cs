@@ -1,0 +1,15 @@
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace LANBENEX.ZSMOPLMsg.Gui.Models.Messages
+{
+    [XmlType(Namespace = "http://lanbenex.gov.pl/zsmopl/mt/")]
+    public class IdentyfikatorPodmiotuRaportujacego
+    {
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public string idBiznesowy;
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public RodzajPodmiotuRaportujacego rodzajPodmiotuRaportujacego;
+    }
+}

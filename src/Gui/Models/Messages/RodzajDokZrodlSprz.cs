@@ -1,0 +1,12 @@
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace LANBENEX.ZSMOPLMsg.Gui.Models.Messages
+{
+    [XmlType(Namespace = "http://lanbenex.gov.pl/zsmopl/mt/")]
+    public enum RodzajDokZrodlSprz
+    {
+        FA,
+        PA,
+    }
+}
