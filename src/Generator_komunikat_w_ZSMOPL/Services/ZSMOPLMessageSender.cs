@@ -5,7 +5,6 @@ using System.ServiceModel.Channels;
 using System.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
-using LANBENEX.ZSMOPLMsg.Gui.Models.Messages;
 using LANBENEX.ZSMOPLMsg.Gui.ZSMOPLService;
 using LANBENEX.ZSMOPLMsg.Gui.WCF;
 using LANBENEX.ZSMOPLMsg.Gui.Exceptions;
@@ -50,11 +49,7 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
                     var customBinding = GetBinding();
                     client = new ObslugaKomunikatowClient(customBinding, customEndpointAddress);
 
-                    var inspectionBehavior = new CustomInspectorBehavior();
-                    client.Endpoint.Behaviors.Add(inspectionBehavior);
-                    client.Endpoint.Contract.ProtectionLevel = ProtectionLevel.Sign;
-                    client.ChannelFactory.Credentials.ClientCertificate.Certificate = messageSigningCertificate;
-                    client.ChannelFactory.Credentials.ServiceCertificate.DefaultCertificate = messageSigningCertificate;
+                    SetMessageSigningCertificate(client, messageSigningCertificate);
 
                     var response = await client.zapiszKomunikatOSAsync(message);
 
@@ -75,9 +70,22 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
         }
 
         /// <summary>
+        /// Ustawia klientowi serwisu certyfikat podpisujący komunikaty i zapis żądań w logu.
+        /// </summary>
+        internal static void SetMessageSigningCertificate<TChannel>(ClientBase<TChannel> client, X509Certificate2 messageSigningCertificate)
+            where TChannel : class
+        {
+            var inspectionBehavior = new CustomInspectorBehavior();
+            client.Endpoint.Behaviors.Add(inspectionBehavior);
+            client.Endpoint.Contract.ProtectionLevel = ProtectionLevel.Sign;
+            client.ChannelFactory.Credentials.ClientCertificate.Certificate = messageSigningCertificate;
+            client.ChannelFactory.Credentials.ServiceCertificate.DefaultCertificate = messageSigningCertificate;
+        }
+
+        /// <summary>
         /// Metoda służaca do pobierania ustawień Bindingu korzystającego z certyfikatu
         /// </summary>
-        private CustomBinding GetBinding()
+        internal static CustomBinding GetBinding()
         {
             var cvfAbstractBindingSecurityBindingElement = SecurityBindingElement.CreateMutualCertificateBindingElement(MessageSecurityVersion.WSSecurity10WSTrustFebruary2005WSSecureConversationFebruary2005WSSecurityPolicy11BasicSecurityProfile10);
 
@@ -106,7 +114,7 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
         /// </summary>
         /// <param name="certificatePath">Ścieżka do pliku z certyfikatem w formacie pfx</param>
         /// <param name="certificatePassword">Hasło do certyfikatu/klucza prywatnego</param>
-        private X509Certificate2 GetMessageSigningCertificate(string certificatePath, SecureString certificatePassword)
+        internal static X509Certificate2 GetMessageSigningCertificate(string certificatePath, SecureString certificatePassword)
         {
             try
             {

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Windows;
+using LANBENEX.ZSMOPLMsg.Gui.Consts;
 using LANBENEX.ZSMOPLMsg.Gui.Entities;
 using LANBENEX.ZSMOPLMsg.Gui.Exceptions;
 using LANBENEX.ZSMOPLMsg.Gui.Messages;
@@ -62,7 +63,7 @@ namespace LANBENEX.ZSMOPLMsg.Gui.ViewModel
         private RelayCommand _instructionCommand;
         public RelayCommand InstructionCommand => _instructionCommand ?? (_instructionCommand = new RelayCommand(() =>
         {
-            Process.Start("https://project-docs.example/instrukcja/");
+            Process.Start(Endpoints.InstructionUrl);
         }));
 
         private RelayCommand _openWorkingDirectoryCommand;
@@ -301,12 +302,12 @@ namespace LANBENEX.ZSMOPLMsg.Gui.ViewModel
 
             try
             {
-                var messageSender = new ZsmoplMessageSender(settingsService.WebServiceEndpoint, certificatePath, password);
+                var messageSender = new ZSMOPLMessageSender(settingsService.WebServiceEndpoint, certificatePath, password);
                 var responseIdentifier = await messageSender.SendMessage(msg);
-                await SaveInHistory(responseIdentifier, sourceFilePath);
+                await SaveInHistory(responseIdentifier.ToString(), sourceFilePath);
                 messageBoxService.ShowInfo("Wysłano komunikat", "Wysłany komunikat otrzymał identyfikator: " + responseIdentifier);
             }
-            catch (ZsmoplMessageSenderException exception)
+            catch (ZSMOPLMessageSenderException exception)
             {
                 logger.Error(exception);
                 messageBoxService.ShowError(exception.Message + Environment.NewLine + Environment.NewLine + exception?.InnerException?.Message);

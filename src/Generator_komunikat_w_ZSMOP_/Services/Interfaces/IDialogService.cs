@@ -1,5 +1,5 @@
 using LANBENEX.ZSMOPLMsg.Gui.Services.Results;
-using DialogService;
+using static LANBENEX.ZSMOPLMsg.Gui.Services.DialogService;
 
 namespace LANBENEX.ZSMOPLMsg.Gui.Services.Interfaces
 {

@@ -32,6 +32,7 @@ namespace LANBENEX.ZSMOPLMsg.Gui.ViewModel
         {
             History history = await historyService.GetHistoryByMessageIdentifier(MessageIdentifier);
             Errors.Clear();
+            AddHeaderErrors(history.HeaderErrors);
             AddTransactionErrors(history.TransactionErrors);
         }
 

@@ -1,0 +1,11 @@
+using System;
+
+namespace LANBENEX.ZSMOPLMsg.Gui.Exceptions
+{
+    public class CsvParsingException : Exception
+    {
+        public CsvParsingException(string message) : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,74 @@
+// Stand-in for Windows API Code Pack (Microsoft.WindowsAPICodePack.Shell), which is not served here: only what ZSMOPL-GK calls.
+using System.IO;
+
+namespace Microsoft.WindowsAPICodePack.Dialogs
+{
+    /// <summary>
+    /// Open dialog for a folder (Windows Forms' FolderBrowserDialog, when IsFolderPicker)
+    /// or a file (WPF's Microsoft.Win32.OpenFileDialog).
+    /// </summary>
+    public class CommonOpenFileDialog
+    {
+        public bool IsFolderPicker { get; set; }
+
+        public bool EnsurePathExists { get; set; }
+
+        public string FileName { get; set; }
+
+        public string InitialDirectory { get; set; }
+
+        public CommonFileDialogResult ShowDialog()
+        {
+            return IsFolderPicker ? ShowFolderDialog() : ShowFileDialog();
+        }
+
+        private CommonFileDialogResult ShowFolderDialog()
+        {
+            using (var dialog = new System.Windows.Forms.FolderBrowserDialog())
+            {
+                dialog.ShowNewFolderButton = true;
+                if (!string.IsNullOrEmpty(InitialDirectory))
+                {
+                    dialog.SelectedPath = InitialDirectory;
+                }
+
+                System.Windows.Forms.DialogResult shown = dialog.ShowDialog();
+                if (shown != System.Windows.Forms.DialogResult.OK)
+                {
+                    return shown == System.Windows.Forms.DialogResult.Cancel
+                        ? CommonFileDialogResult.Cancel
+                        : CommonFileDialogResult.None;
+                }
+
+                // Virtual folders (e.g. "This PC") come back with no file system path.
+                string path = dialog.SelectedPath;
+                if (string.IsNullOrEmpty(path) || (EnsurePathExists && !Directory.Exists(path)))
+                {
+                    return CommonFileDialogResult.Cancel;
+                }
+
+                FileName = path;
+                return CommonFileDialogResult.Ok;
+            }
+        }
+
+        private CommonFileDialogResult ShowFileDialog()
+        {
+            var dialog = new Microsoft.Win32.OpenFileDialog
+            {
+                InitialDirectory = InitialDirectory ?? string.Empty,
+                FileName = FileName ?? string.Empty,
+                CheckPathExists = EnsurePathExists
+            };
+
+            bool? shown = dialog.ShowDialog();
+            if (shown != true)
+            {
+                return shown == false ? CommonFileDialogResult.Cancel : CommonFileDialogResult.None;
+            }
+
+            FileName = dialog.FileName;
+            return CommonFileDialogResult.Ok;
+        }
+    }
+}
