@@ -11,59 +11,33 @@ namespace GalaSoft.MvvmLight.Ioc
     /// Small container: one instance per registered type, made on first request through
     /// the public constructor with the most parameters, each parameter resolved from the container.
     /// </summary>
-    public class SimpleIoc : IServiceLocator
+    public class SimpleIoc : ServiceLocatorImplBase
     {
-        private static readonly SimpleIoc defaultInstance = new SimpleIoc();
-
         // Requested type -> type to construct.
         private readonly Dictionary<Type, Type> registrations = new Dictionary<Type, Type>();
         private readonly Dictionary<Type, object> instances = new Dictionary<Type, object>();
-        private readonly HashSet<Type> underConstruction = new HashSet<Type>();
-        private readonly object sync = new object();
 
-        public static SimpleIoc Default => defaultInstance;
+        public static SimpleIoc Default { get; } = new SimpleIoc();
 
         public void Register<TClass>()
             where TClass : class
         {
-            Register(typeof(TClass), typeof(TClass));
+            Register<TClass, TClass>();
         }
 
         public void Register<TInterface, TClass>()
             where TClass : class, TInterface
         {
-            Register(typeof(TInterface), typeof(TClass));
-        }
-
-        public bool IsRegistered<T>()
-        {
-            lock (sync)
+            lock (registrations)
             {
-                return registrations.ContainsKey(typeof(T));
+                registrations[typeof(TInterface)] = typeof(TClass);
+                instances.Remove(typeof(TInterface));
             }
         }
 
-        /// <summary>
-        /// Forgets every registration and every instance made so far.
-        /// </summary>
-        public void Reset()
+        protected override object DoGetInstance(Type serviceType, string key)
         {
-            lock (sync)
-            {
-                registrations.Clear();
-                instances.Clear();
-                underConstruction.Clear();
-            }
-        }
-
-        public object GetInstance(Type serviceType)
-        {
-            if (serviceType == null)
-            {
-                throw new ArgumentNullException(nameof(serviceType));
-            }
-
-            lock (sync)
+            lock (registrations)
             {
                 if (instances.TryGetValue(serviceType, out object existing))
                 {
@@ -72,132 +46,25 @@ namespace GalaSoft.MvvmLight.Ioc
 
                 if (!registrations.TryGetValue(serviceType, out Type implementationType))
                 {
-                    throw new ActivationException(
-                        $"Type {serviceType.FullName} is not registered in SimpleIoc; register it (SimpleIoc.Default.Register<...>()) before asking for it.");
+                    throw new ActivationException($"Type {serviceType.FullName} is not registered in SimpleIoc.");
                 }
 
-                if (!underConstruction.Add(serviceType))
-                {
-                    throw new ActivationException(
-                        $"Cannot create {serviceType.FullName}: its constructor needs itself, directly or through its parameters.");
-                }
+                ConstructorInfo constructor = implementationType.GetConstructors()
+                    .OrderByDescending(c => c.GetParameters().Length)
+                    .First();
+                object[] arguments = constructor.GetParameters().Select(p => DoGetInstance(p.ParameterType, null)).ToArray();
 
-                try
-                {
-                    object created = Construct(serviceType, implementationType);
-                    instances[serviceType] = created;
-                    return created;
-                }
-                finally
-                {
-                    underConstruction.Remove(serviceType);
-                }
+                object created = constructor.Invoke(arguments);
+                instances[serviceType] = created;
+                return created;
             }
         }
 
-        public object GetInstance(Type serviceType, string key)
+        protected override IEnumerable<object> DoGetAllInstances(Type serviceType)
         {
-            if (!string.IsNullOrEmpty(key))
+            lock (registrations)
             {
-                throw new ActivationException(
-                    $"Cannot get {serviceType?.FullName} under key '{key}': this SimpleIoc has no named instances.");
-            }
-
-            return GetInstance(serviceType);
-        }
-
-        public IEnumerable<object> GetAllInstances(Type serviceType)
-        {
-            if (serviceType == null)
-            {
-                throw new ArgumentNullException(nameof(serviceType));
-            }
-
-            lock (sync)
-            {
-                if (!registrations.ContainsKey(serviceType))
-                {
-                    return new object[0];
-                }
-
-                return new[] { GetInstance(serviceType) };
-            }
-        }
-
-        public TService GetInstance<TService>()
-        {
-            return (TService)GetInstance(typeof(TService));
-        }
-
-        public TService GetInstance<TService>(string key)
-        {
-            return (TService)GetInstance(typeof(TService), key);
-        }
-
-        public IEnumerable<TService> GetAllInstances<TService>()
-        {
-            return GetAllInstances(typeof(TService)).Cast<TService>();
-        }
-
-        /// <summary>
-        /// IServiceProvider: the instance, or null when the type is not registered.
-        /// </summary>
-        public object GetService(Type serviceType)
-        {
-            if (serviceType == null)
-            {
-                throw new ArgumentNullException(nameof(serviceType));
-            }
-
-            lock (sync)
-            {
-                return registrations.ContainsKey(serviceType) ? GetInstance(serviceType) : null;
-            }
-        }
-
-        private void Register(Type serviceType, Type implementationType)
-        {
-            lock (sync)
-            {
-                registrations[serviceType] = implementationType;
-                instances.Remove(serviceType);
-            }
-        }
-
-        private object Construct(Type serviceType, Type implementationType)
-        {
-            ConstructorInfo constructor = implementationType
-                .GetConstructors(BindingFlags.Public | BindingFlags.Instance)
-                .OrderByDescending(c => c.GetParameters().Length)
-                .FirstOrDefault();
-            if (constructor == null)
-            {
-                throw new ActivationException(
-                    $"Cannot create {implementationType.FullName} for {serviceType.FullName}: it has no public constructor.");
-            }
-
-            ParameterInfo[] parameters = constructor.GetParameters();
-            var arguments = new object[parameters.Length];
-            for (int i = 0; i < parameters.Length; i++)
-            {
-                Type parameterType = parameters[i].ParameterType;
-                if (!registrations.ContainsKey(parameterType))
-                {
-                    throw new ActivationException(
-                        $"Cannot create {implementationType.FullName}: its constructor parameter '{parameters[i].Name}' is of type {parameterType.FullName}, which is not registered in SimpleIoc.");
-                }
-
-                arguments[i] = GetInstance(parameterType);
-            }
-
-            try
-            {
-                return constructor.Invoke(arguments);
-            }
-            catch (TargetInvocationException ex) when (ex.InnerException != null)
-            {
-                throw new ActivationException(
-                    $"The constructor of {implementationType.FullName} threw: {ex.InnerException.Message}", ex.InnerException);
+                return registrations.ContainsKey(serviceType) ? new[] { DoGetInstance(serviceType, null) } : new object[0];
             }
         }
     }
