@@ -473,13 +473,6 @@ namespace LANBENEX.ZSMOPLMsg.Gui.ZSMOPLService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ObslugaKomunikatowClient : System.ServiceModel.ClientBase<ObslugaKomunikatow>, ObslugaKomunikatow {
 
-        public ObslugaKomunikatowClient() {
-        }
-
-        public ObslugaKomunikatowClient(string endpointConfigurationName) :
-                base(endpointConfigurationName) {
-        }
-
         public ObslugaKomunikatowClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) :
                 base(binding, remoteAddress) {
         }
@@ -487,12 +480,6 @@ namespace LANBENEX.ZSMOPLMsg.Gui.ZSMOPLService {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         zapiszKomunikatOSOutput ObslugaKomunikatow.zapiszKomunikatOS(zapiszKomunikatOSInput request) {
             return base.Channel.zapiszKomunikatOS(request);
-        }
-
-        public IdentyfikatorKomunikatuWyjscieMT zapiszKomunikatOS(KomunikatOSMT komunikatOS) {
-            zapiszKomunikatOSInput inValue = new zapiszKomunikatOSInput(komunikatOS);
-            zapiszKomunikatOSOutput retVal = ((ObslugaKomunikatow)(this)).zapiszKomunikatOS(inValue);
-            return retVal.identyfikatorKomunikatu;
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

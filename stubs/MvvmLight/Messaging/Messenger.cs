@@ -6,13 +6,13 @@ namespace GalaSoft.MvvmLight.Messaging
 {
     /// <summary>
     /// Passes messages from senders to the actions registered for the message's exact type.
-    /// Recipients are held by plain (strong) references.
+    /// The recipient is not kept: ZSMOPL-GK never unregisters.
     /// </summary>
     public class Messenger
     {
         private static readonly Messenger defaultInstance = new Messenger();
 
-        private readonly Dictionary<Type, List<Registration>> registrations = new Dictionary<Type, List<Registration>>();
+        private readonly Dictionary<Type, List<Delegate>> registrations = new Dictionary<Type, List<Delegate>>();
         private readonly object sync = new object();
 
         public static Messenger Default => defaultInstance;
@@ -26,13 +26,13 @@ namespace GalaSoft.MvvmLight.Messaging
 
             lock (sync)
             {
-                if (!registrations.TryGetValue(typeof(TMessage), out List<Registration> list))
+                if (!registrations.TryGetValue(typeof(TMessage), out List<Delegate> list))
                 {
-                    list = new List<Registration>();
+                    list = new List<Delegate>();
                     registrations.Add(typeof(TMessage), list);
                 }
 
-                list.Add(new Registration(recipient, action));
+                list.Add(action);
             }
         }
 
@@ -41,10 +41,10 @@ namespace GalaSoft.MvvmLight.Messaging
         /// </summary>
         public void Send<TMessage>(TMessage message)
         {
-            Registration[] targets;
+            Delegate[] targets;
             lock (sync)
             {
-                if (!registrations.TryGetValue(typeof(TMessage), out List<Registration> list))
+                if (!registrations.TryGetValue(typeof(TMessage), out List<Delegate> list))
                 {
                     return;
                 }
@@ -52,23 +52,10 @@ namespace GalaSoft.MvvmLight.Messaging
                 targets = list.ToArray();
             }
 
-            foreach (Registration registration in targets)
+            foreach (Delegate action in targets)
             {
-                ((Action<TMessage>)registration.Action)(message);
+                ((Action<TMessage>)action)(message);
             }
-        }
-
-        private sealed class Registration
-        {
-            public Registration(object recipient, Delegate action)
-            {
-                Recipient = recipient;
-                Action = action;
-            }
-
-            public object Recipient { get; }
-
-            public Delegate Action { get; }
         }
     }
 }

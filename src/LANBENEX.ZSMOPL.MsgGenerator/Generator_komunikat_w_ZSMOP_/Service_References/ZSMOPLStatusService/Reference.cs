@@ -122,13 +122,6 @@ namespace LANBENEX.ZSMOPLMsg.Gui.ZSMOPLStatusService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class StatusKomunikatuDMZClient : System.ServiceModel.ClientBase<StatusKomunikatuDMZ>, StatusKomunikatuDMZ {
 
-        public StatusKomunikatuDMZClient() {
-        }
-
-        public StatusKomunikatuDMZClient(string endpointConfigurationName) :
-                base(endpointConfigurationName) {
-        }
-
         public StatusKomunikatuDMZClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) :
                 base(binding, remoteAddress) {
         }
@@ -136,12 +129,6 @@ namespace LANBENEX.ZSMOPLMsg.Gui.ZSMOPLStatusService {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         zapytajOStatusKomunikatuOutput StatusKomunikatuDMZ.zapytajOStatusKomunikatu(zapytajOStatusKomunikatuInput request) {
             return base.Channel.zapytajOStatusKomunikatu(request);
-        }
-
-        public Status zapytajOStatusKomunikatu(long id) {
-            zapytajOStatusKomunikatuInput inValue = new zapytajOStatusKomunikatuInput(new IdentyfikatorKomunikatu { id = id });
-            zapytajOStatusKomunikatuOutput retVal = ((StatusKomunikatuDMZ)(this)).zapytajOStatusKomunikatu(inValue);
-            return retVal.status;
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
