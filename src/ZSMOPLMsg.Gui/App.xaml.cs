@@ -1,9 +1,7 @@
 using System.Windows;
-using CommonServiceLocator;
 using LANBENEX.ZSMOPLMsg.Gui.Entities;
 using LANBENEX.ZSMOPLMsg.Gui.Infrastructure;
 using LANBENEX.ZSMOPLMsg.Gui.Services;
-using LANBENEX.ZSMOPLMsg.Gui.Services.Interfaces;
 using LANBENEX.ZSMOPLMsg.Gui.Services.Migration;
 using LANBENEX.ZSMOPLMsg.Gui.View;
 using LANBENEX.ZSMOPLMsg.Gui.ViewModel.Interfaces;
@@ -26,9 +24,8 @@ namespace LANBENEX.ZSMOPLMsg.Gui
             {
                 context.Database.EnsureCreated();
                 new DatabaseMigration(context).RunMigration();
+                await new MigrateCsvHistory(new HistoryService(context)).Migrate();
             }
-
-            await new MigrateCsvHistory(ServiceLocator.Current.GetInstance<IHistoryService>()).Migrate();
 
             EventManager.RegisterClassHandler(typeof(Window), FrameworkElement.LoadedEvent, new RoutedEventHandler(OnWindowLoaded));
             EventManager.RegisterClassHandler(typeof(Window), FrameworkElement.UnloadedEvent, new RoutedEventHandler(OnWindowUnloaded));
