@@ -16,8 +16,6 @@ namespace GalaSoft.MvvmLight
     {
         private static bool? isInDesignMode;
 
-        private Messenger messengerInstance;
-
         public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
@@ -38,13 +36,9 @@ namespace GalaSoft.MvvmLight
         }
 
         /// <summary>
-        /// The messenger this view model sends through; Messenger.Default unless set.
+        /// The messenger this view model sends through.
         /// </summary>
-        protected Messenger MessengerInstance
-        {
-            get => messengerInstance ?? Messenger.Default;
-            set => messengerInstance = value;
-        }
+        protected Messenger MessengerInstance => Messenger.Default;
 
         public virtual void RaisePropertyChanged(string propertyName)
         {

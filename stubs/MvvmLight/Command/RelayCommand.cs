@@ -5,35 +5,30 @@ using System.Windows.Input;
 namespace GalaSoft.MvvmLight.Command
 {
     /// <summary>
-    /// ICommand that runs an action, optionally guarded by a canExecute function.
+    /// ICommand that runs an action.
     /// </summary>
     public class RelayCommand : ICommand
     {
         private readonly Action execute;
-        private readonly Func<bool> canExecute;
 
-        public RelayCommand(Action execute, Func<bool> canExecute = null)
+        public RelayCommand(Action execute)
         {
             this.execute = execute ?? throw new ArgumentNullException(nameof(execute));
-            this.canExecute = canExecute;
         }
 
-        // Required by ICommand; nothing in ZSMOPL-GK changes a command's availability, so it is never raised.
+        // Required by ICommand; these commands are always available, so it is never raised.
 #pragma warning disable CS0067
         public event EventHandler CanExecuteChanged;
 #pragma warning restore CS0067
 
         public bool CanExecute(object parameter)
         {
-            return canExecute == null || canExecute();
+            return true;
         }
 
         public void Execute(object parameter)
         {
-            if (CanExecute(parameter))
-            {
-                execute();
-            }
+            execute();
         }
     }
 }

@@ -4,8 +4,7 @@ using System.IO;
 namespace Microsoft.WindowsAPICodePack.Dialogs
 {
     /// <summary>
-    /// Open dialog for a folder (Windows Forms' FolderBrowserDialog, when IsFolderPicker)
-    /// or a file (WPF's Microsoft.Win32.OpenFileDialog).
+    /// Open dialog for a folder, shown through Windows Forms' FolderBrowserDialog.
     /// </summary>
     public class CommonOpenFileDialog
     {
@@ -15,22 +14,11 @@ namespace Microsoft.WindowsAPICodePack.Dialogs
 
         public string FileName { get; set; }
 
-        public string InitialDirectory { get; set; }
-
         public CommonFileDialogResult ShowDialog()
-        {
-            return IsFolderPicker ? ShowFolderDialog() : ShowFileDialog();
-        }
-
-        private CommonFileDialogResult ShowFolderDialog()
         {
             using (var dialog = new System.Windows.Forms.FolderBrowserDialog())
             {
                 dialog.ShowNewFolderButton = true;
-                if (!string.IsNullOrEmpty(InitialDirectory))
-                {
-                    dialog.SelectedPath = InitialDirectory;
-                }
 
                 System.Windows.Forms.DialogResult shown = dialog.ShowDialog();
                 if (shown != System.Windows.Forms.DialogResult.OK)
@@ -50,25 +38,6 @@ namespace Microsoft.WindowsAPICodePack.Dialogs
                 FileName = path;
                 return CommonFileDialogResult.Ok;
             }
-        }
-
-        private CommonFileDialogResult ShowFileDialog()
-        {
-            var dialog = new Microsoft.Win32.OpenFileDialog
-            {
-                InitialDirectory = InitialDirectory ?? string.Empty,
-                FileName = FileName ?? string.Empty,
-                CheckPathExists = EnsurePathExists
-            };
-
-            bool? shown = dialog.ShowDialog();
-            if (shown != true)
-            {
-                return shown == false ? CommonFileDialogResult.Cancel : CommonFileDialogResult.None;
-            }
-
-            FileName = dialog.FileName;
-            return CommonFileDialogResult.Ok;
         }
     }
 }
