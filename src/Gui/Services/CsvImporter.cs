@@ -173,6 +173,10 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
             List<KomunikatTransakcjaOSMT> transactions = new List<KomunikatTransakcjaOSMT>();
 
             int[] transactionRows = FindTransactionRows();
+            int firstTransactionRow = transactionRows.Any() ? transactionRows[0] : ws.Dimension.Rows + 1;
+            ThrowIfRangeContainsAnyData(ws.Cells[messageDataStartRow, 1, firstTransactionRow - 1, expectedColumnCount],
+                (row, column) => $"W wierszu {row + messageDataStartRow} znaleziono dane w kolumnie {column + 1} przed pierwszą transakcją. Wiersz transakcji musi mieć wypełnioną kolumnę {8} (lp).");
+
             for (int i = 0; i < transactionRows.Length; i++) {
                 int transactionRow = transactionRows[i];
 

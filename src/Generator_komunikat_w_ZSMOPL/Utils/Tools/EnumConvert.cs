@@ -32,7 +32,7 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Utils
                 }
             }
 
-            if (Enum.TryParse<T>(xmlName ?? value, out var result))
+            if (Enum.TryParse<T>(xmlName ?? value, out var result) && Enum.IsDefined(typeof(T), result))
             {
                 return result;
             }
