@@ -103,7 +103,7 @@ namespace LANBENEX.ZSMOPLMsg.Gui.ViewModel
 
             var fileInfo = new FileInfo(openResult.FilePath);
 
-            switch (fileInfo.Extension)
+            switch (fileInfo.Extension.ToLowerInvariant())
             {
                 case ".xml":
                     await SubmitMessageFromXml(openResult.FilePath);
@@ -304,7 +304,15 @@ namespace LANBENEX.ZSMOPLMsg.Gui.ViewModel
             {
                 var messageSender = new ZSMOPLMessageSender(settingsService.WebServiceEndpoint, certificatePath, password);
                 var responseIdentifier = await messageSender.SendMessage(msg);
-                await SaveInHistory(responseIdentifier.ToString(), sourceFilePath);
+                try
+                {
+                    await SaveInHistory(responseIdentifier.ToString(), sourceFilePath);
+                }
+                catch (Exception exception)
+                {
+                    logger.Error(exception);
+                    messageBoxService.ShowError("Wystąpił błąd podczas zapisu historii wysłanych komunikatów.");
+                }
                 messageBoxService.ShowInfo("Wysłano komunikat", "Wysłany komunikat otrzymał identyfikator: " + responseIdentifier);
             }
             catch (ZSMOPLMessageSenderException exception)

@@ -110,17 +110,28 @@ namespace LANBENEX.ZSMOPLMsg.Gui.ViewModel
             if (!File.Exists(CertificatePath))
             {
                 messageBoxService.ShowError("Plik certyfikatu nie istnieje.");
+                return;
             }
             else if (!certificatePasswordValidator.IsValid(CertificatePath, password))
             {
                 messageBoxService.ShowError("Certyfikat lub hasło jest nieprawidłowe.");
+                return;
+            }
+
+            // Puste pole: adres domyślny (SettingsService).
+            System.Uri webServiceEndpoint = null, getStatusWebServiceEndpoint = null;
+            if ((!string.IsNullOrWhiteSpace(WebServiceEndpoint) && !System.Uri.TryCreate(WebServiceEndpoint, System.UriKind.Absolute, out webServiceEndpoint))
+                || (!string.IsNullOrWhiteSpace(GetStatusWebServiceEndpoint) && !System.Uri.TryCreate(GetStatusWebServiceEndpoint, System.UriKind.Absolute, out getStatusWebServiceEndpoint)))
+            {
+                messageBoxService.ShowError("Adres usługi sieciowej jest nieprawidłowy.");
+                return;
             }
 
             settingService.CertificatePath = CertificatePath;
             settingService.Password = password;
             settingService.WorkingDirectory = WorkingDirectory;
-            settingService.WebServiceEndpoint = new System.Uri(WebServiceEndpoint);
-            settingService.ZsmoplGetStatusWebServiceEndpoint = new System.Uri(GetStatusWebServiceEndpoint);
+            settingService.WebServiceEndpoint = webServiceEndpoint;
+            settingService.ZsmoplGetStatusWebServiceEndpoint = getStatusWebServiceEndpoint;
             settingService.CsvEncodingCodePage = SelectedEncoding.CodePage;
             settingService.Save();
 

@@ -106,6 +106,11 @@ namespace LANBENEX.ZSMOPLMsg.Gui.ViewModel
                 logger.Error(exception);
                 messageBoxService.ShowError($"Błąd podczas sprawdzania komunikatu {messageIdentifier}", exception.Message);
             }
+            catch (IOException exception)
+            {
+                logger.Error(exception);
+                messageBoxService.ShowError("Wystąpił błąd podczas zapisu historii wysłanych komunikatów.");
+            }
             finally
             {
                 messageHistoryModel.DisablePendingVerificationState();
