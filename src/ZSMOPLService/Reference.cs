@@ -1,6 +1,6 @@
 // Service reference code for the ZSMOPL "ObslugaKomunikatow" SOAP service (XmlSerializer format).
 // Data types are twins of LANBENEX.ZSMOPLMsg.Gui.Models.Messages.*MT (AutoMapper maps them by member name);
-// enums and the service contract ObslugaKomunikatow live in Wcf_ZSMOPLService.cs / ReferenceXdd.cs.
+// enums and the service contract ObslugaKomunikatow live in Wcf_ZSMOPLService.cs / RodzajMiejscaDostawyMT.cs.
 namespace LANBENEX.ZSMOPLMsg.Gui.ZSMOPLService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
