@@ -252,13 +252,13 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
             transaction.dataDokKorygowanego = ws.Cells[transactionRow, 11].GetStringOrNull();
             transaction.idBiznesowyPodmDrugaStrona = ws.Cells[transactionRow, 12].GetStringOrNull();
 
-            string DrugaStromaIerBiznesowy = ws.Cells[transactionRow, 13].GetStringOrNull();
-            string DrugaStromaRodzPodm = ws.Cells[transactionRow, 14].GetStringOrNull();
+            string DrugaStronaIdBiznesowy = ws.Cells[transactionRow, 13].GetStringOrNull();
+            string DrugaStronaRodzajMPDPodmiotu = ws.Cells[transactionRow, 14].GetStringOrNull();
 
-            if(DrugaStromaIerBiznesowy.NotNullOrEmpty() || DrugaStromaRodzPodm.NotNullOrEmpty()) {
+            if(DrugaStronaIdBiznesowy.NotNullOrEmpty() || DrugaStronaRodzajMPDPodmiotu.NotNullOrEmpty()) {
                 transaction.idMPDPodmDrugaStrona = new IdentyfikatorMPDPodmiotuDrugaStronaMT();
-                transaction.idMPDPodmDrugaStrona.idBiznesowy = DrugaStromaIerBiznesowy;
-                transaction.idMPDPodmDrugaStrona.rodzajMPDPodmiotuRaportujacego = DrugaStromaRodzPodm;
+                transaction.idMPDPodmDrugaStrona.idBiznesowy = DrugaStronaIdBiznesowy;
+                transaction.idMPDPodmDrugaStrona.rodzajMPDPodmiotuRaportujacego = DrugaStronaRodzajMPDPodmiotu;
             }
 
             transaction.krajPodmDrugaStrona = ws.Cells[transactionRow, 15].GetStringOrNull();

@@ -87,11 +87,11 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
         /// </summary>
         internal static CustomBinding GetBinding()
         {
-            var cvfAbstractBindingSecurityBindingElement = SecurityBindingElement.CreateMutualCertificateBindingElement(MessageSecurityVersion.WSSecurity10WSTrustFebruary2005WSSecureConversationFebruary2005WSSecurityPolicy11BasicSecurityProfile10);
+            var securityBindingElement = SecurityBindingElement.CreateMutualCertificateBindingElement(MessageSecurityVersion.WSSecurity10WSTrustFebruary2005WSSecureConversationFebruary2005WSSecurityPolicy11BasicSecurityProfile10);
 
-            cvfAbstractBindingSecurityBindingElement.MessageSecurityVersion = MessageSecurityVersion.WSSecurity10WSTrustFebruary2005WSSecureConversationFebruary2005WSSecurityPolicy11BasicSecurityProfile10;
-            cvfAbstractBindingSecurityBindingElement.IncludeTimestamp = false;
-            cvfAbstractBindingSecurityBindingElement.EnableUnsecuredResponse = true;
+            securityBindingElement.MessageSecurityVersion = MessageSecurityVersion.WSSecurity10WSTrustFebruary2005WSSecureConversationFebruary2005WSSecurityPolicy11BasicSecurityProfile10;
+            securityBindingElement.IncludeTimestamp = false;
+            securityBindingElement.EnableUnsecuredResponse = true;
             var customMessageEncoderBindingElement = new CustomMessageEncoderBindingElement(
                 new TextMessageEncodingBindingElement
                 {
@@ -101,7 +101,7 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
             var securityBinding = new CustomBinding
             {
                 Elements = {
-                        cvfAbstractBindingSecurityBindingElement,
+                        securityBindingElement,
                         customMessageEncoderBindingElement,
                         new HttpsTransportBindingElement { RequireClientCertificate = false }
                     }

@@ -35,11 +35,11 @@ namespace LANBENEX.ZSMOPLMsg.Gui.ViewModel
             set => Set(() => WebServiceEndpoint, ref _webServiceEndpoint, value);
         }
 
-        private string _getStatusWebServviceEndpoint;
+        private string _getStatusWebServiceEndpoint;
         public string GetStatusWebServiceEndpoint
         {
-            get => _getStatusWebServviceEndpoint;
-            set => Set(() => GetStatusWebServiceEndpoint, ref _getStatusWebServviceEndpoint, value);
+            get => _getStatusWebServiceEndpoint;
+            set => Set(() => GetStatusWebServiceEndpoint, ref _getStatusWebServiceEndpoint, value);
         }
 
         private string _workingDirectory;
