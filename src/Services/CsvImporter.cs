@@ -17,7 +17,7 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
     public class CsvImporter : ICsvImporter
     {
         private const int fileHeaderRow = 1;
-        private const int expectedColumnCount = 57;
+        private const int expectedColumnCount = CsvColumns.LAST_COLUMN_MARKER;
         private const char csvSeparator = ';';
         private const int messageHeaderRow = 2;
         private const int messageDataStartRow = messageHeaderRow + 1;
@@ -40,7 +40,7 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
             ThrowIfSeparatorCharacterIsNotFound(filePath);
 
             using (ExcelPackage pkg = new ExcelPackage()) {
-                using (ExcelWorksheet ws = this.ws = pkg.Workbook.Worksheets.Add("Sheet")) {
+                using (ws = pkg.Workbook.Worksheets.Add("Sheet")) {
                     FileInfo file = new FileInfo(filePath);
                     ws.Cells["A1"].LoadFromText(file, format);
 
@@ -49,7 +49,7 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
 
                     DeleteEmptyRowsAtTheEndOfFile();
 
-                    if (ws.Dimension.Rows == 1) {
+                    if (ws.Dimension.Rows == fileHeaderRow) {
                         return new KomunikatOSMT();
                     }
 
@@ -91,9 +91,9 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
         }
 
         private void ThrowIfMessageHeaderDataIsRepeated() {
-            ExcelRange messageRange = ws.Cells[messageDataStartRow, 1, ws.Dimension.Rows, 6];
+            ExcelRange messageRange = ws.Cells[messageDataStartRow, CsvColumns.IdKomunikatPierwotny, ws.Dimension.Rows, CsvColumns.RodzajMPDPodmiotuRaportujacego];
             ThrowIfRangeContainsAnyData(messageRange,
-                (row, column) => $"Dane nagłówka wiadomości mogą znajdować się tylko w wierszu {messageHeaderRow} w kolumnach {1}-{6}. Znaleziono powtórzone dane nagłówka w wierszu {row + messageHeaderRow + 1} kolumna {column + 1}.");
+                (row, column) => $"Dane nagłówka wiadomości mogą znajdować się tylko w wierszu {messageHeaderRow} w kolumnach {CsvColumns.IdKomunikatPierwotny}-{CsvColumns.RodzajMPDPodmiotuRaportujacego}. Znaleziono powtórzone dane nagłówka w wierszu {row + messageHeaderRow + 1} kolumna {column + 1}.");
         }
 
         private void ThrowIfRangeContainsAnyData(ExcelRange range, Func<int,int,string> exceptionMessageGenerator) {
@@ -127,11 +127,11 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
         }
 
         private string GetMessageDate() {
-            return ws.Cells[messageHeaderRow, 2].GetStringOrNull();
+            return ws.Cells[messageHeaderRow, CsvColumns.DataKomunikatu].GetStringOrNull();
         }
 
         private IdentyfikatorKomunikatuMT CreateMessageIdentifier() {
-            string idKomunikatu = ws.Cells[messageHeaderRow, 1].GetStringOrNull();
+            string idKomunikatu = ws.Cells[messageHeaderRow, CsvColumns.IdKomunikatPierwotny].GetStringOrNull();
             if (!idKomunikatu.NotNullOrEmpty()) {
                 return null;
             }
@@ -142,8 +142,8 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
         }
 
         private IdentyfikatorPodmiotuRaportujacegoMT CreateReportingEntityIdentifier() {
-            string idBiznesowy = ws.Cells[messageHeaderRow, 3].GetStringOrNull();
-            string rodzajPodmiotuRaportujacego = ws.Cells[messageHeaderRow, 4].GetStringOrNull();
+            string idBiznesowy = ws.Cells[messageHeaderRow, CsvColumns.IdBiznesowyPodmiotuRaportujacego].GetStringOrNull();
+            string rodzajPodmiotuRaportujacego = ws.Cells[messageHeaderRow, CsvColumns.RodzajPodmiotuRaportujacego].GetStringOrNull();
 
             if(!idBiznesowy.NotNullOrEmpty() && !rodzajPodmiotuRaportujacego.NotNullOrEmpty()) {
                 return null;
@@ -156,8 +156,8 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
         }
 
         private IdentyfikatorMPDPodmiotuMT CreateReportingEntityMpdpIdentifier() {
-            string idBiznesowy = ws.Cells[messageHeaderRow, 5].GetStringOrNull();
-            string rodzajMPDPodmiotuRaportujacego = ws.Cells[messageHeaderRow, 6].GetStringOrNull();
+            string idBiznesowy = ws.Cells[messageHeaderRow, CsvColumns.IdBiznesowyMPDPodmiotuRaportujacego].GetStringOrNull();
+            string rodzajMPDPodmiotuRaportujacego = ws.Cells[messageHeaderRow, CsvColumns.RodzajMPDPodmiotuRaportujacego].GetStringOrNull();
 
             if (!idBiznesowy.NotNullOrEmpty() && !rodzajMPDPodmiotuRaportujacego.NotNullOrEmpty()) {
                 return null;
@@ -175,14 +175,14 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
             int[] transactionRows = FindTransactionRows();
             int firstTransactionRow = transactionRows.Any() ? transactionRows[0] : ws.Dimension.Rows + 1;
             ThrowIfRangeContainsAnyData(ws.Cells[messageDataStartRow, 1, firstTransactionRow - 1, expectedColumnCount],
-                (row, column) => $"W wierszu {row + messageDataStartRow} znaleziono dane w kolumnie {column + 1} przed pierwszą transakcją. Wiersz transakcji musi mieć wypełnioną kolumnę {8} (lp).");
+                (row, column) => $"W wierszu {row + messageDataStartRow} znaleziono dane w kolumnie {column + 1} przed pierwszą transakcją. Wiersz transakcji musi mieć wypełnioną kolumnę {CsvColumns.LpTransakcji} (lp).");
 
             for (int i = 0; i < transactionRows.Length; i++) {
                 int transactionRow = transactionRows[i];
 
-                ExcelRange transactionDataRange = ws.Cells[transactionRow, 27, transactionRow, expectedColumnCount];
+                ExcelRange transactionDataRange = ws.Cells[transactionRow, CsvColumns.CzyDotImportuDocelInterw, transactionRow, expectedColumnCount];
                 ThrowIfRangeContainsAnyData(transactionDataRange,
-                    (row, column) => $"W wierszu {transactionRow} znaleziono dane typu KomunikatTransakcjaOSMT w kolumnach {7}-{26}. W tym wierszu nie mogą jednocześnie znajdować się dane typu KomunikatTransakcjaOSPozMT, które znaleziono w kolumnie {column + 26 + 1}.");
+                    (row, column) => $"W wierszu {transactionRow} znaleziono dane typu KomunikatTransakcjaOSMT w kolumnach {CsvColumns.DataCzasTransakcji}-{CsvColumns.NrDokSprzZakRefDokMag}. W tym wierszu nie mogą jednocześnie znajdować się dane typu KomunikatTransakcjaOSPozMT, które znaleziono w kolumnie {column + CsvColumns.CzyDotImportuDocelInterw}.");
 
                 KomunikatTransakcjaOSMT transaction = CreateTransactionMessageFromRow(transactionRow);
 
@@ -213,9 +213,9 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
             List<KomunikatTransakcjaOSPozMT> positions = new List<KomunikatTransakcjaOSPozMT>();
 
             for (int transactionPositionRow = transactionPositionsStartRow; transactionPositionRow <= transactionPositionsEndRow; transactionPositionRow++) {
-                ExcelRange transactionPositionDataRange = ws.Cells[transactionPositionRow, 7, transactionPositionRow, 26];
+                ExcelRange transactionPositionDataRange = ws.Cells[transactionPositionRow, CsvColumns.DataCzasTransakcji, transactionPositionRow, CsvColumns.NrDokSprzZakRefDokMag];
                 ThrowIfRangeContainsAnyData(transactionPositionDataRange,
-                    (row, column) => $"W wierszu {transactionPositionRow} spodziewano się danych typu KomunikatTransakcjaOSPozMT. Wiersz nie może posiadać równocześnie wypełnionych danych typu KomunikatTransakcjaOSMT w kolumnach {7}-{26}. Znaleziono dane w kolumnie {column + 6 + 1}.");
+                    (row, column) => $"W wierszu {transactionPositionRow} spodziewano się danych typu KomunikatTransakcjaOSPozMT. Wiersz nie może posiadać równocześnie wypełnionych danych typu KomunikatTransakcjaOSMT w kolumnach {CsvColumns.DataCzasTransakcji}-{CsvColumns.NrDokSprzZakRefDokMag}. Znaleziono dane w kolumnie {column + CsvColumns.DataCzasTransakcji}.");
 
                 KomunikatTransakcjaOSPozMT position = CreateTransactionPositionFromRow(transactionPositionRow);
                 positions.Add(position);
@@ -234,7 +234,7 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
             const int firstTransactionRow = messageHeaderRow + 1;
 
             for (int row = firstTransactionRow; row <= ws.Dimension.Rows; row++) {
-                if (ws.Cells[row, 8].GetStringOrNull().NotNullOrEmpty()) {
+                if (ws.Cells[row, CsvColumns.LpTransakcji].GetStringOrNull().NotNullOrEmpty()) {
                     transactionRows.Add(row);
                 }
             }
@@ -245,15 +245,15 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
         private KomunikatTransakcjaOSMT CreateTransactionMessageFromRow(int transactionRow) {
             KomunikatTransakcjaOSMT transaction = new KomunikatTransakcjaOSMT();
 
-            transaction.dataCzasTransakcji = ws.Cells[transactionRow, 7].GetStringOrNull();
-            transaction.lp = ws.Cells[transactionRow, 8].GetStringOrNull();
-            transaction.adresPodmDrugaStrona = ws.Cells[transactionRow, 9].GetStringOrNull();
-            transaction.czyTransakcjaJestKorekta = ws.Cells[transactionRow, 10].GetStringOrNull();
-            transaction.dataDokKorygowanego = ws.Cells[transactionRow, 11].GetStringOrNull();
-            transaction.idBiznesowyPodmDrugaStrona = ws.Cells[transactionRow, 12].GetStringOrNull();
+            transaction.dataCzasTransakcji = ws.Cells[transactionRow, CsvColumns.DataCzasTransakcji].GetStringOrNull();
+            transaction.lp = ws.Cells[transactionRow, CsvColumns.LpTransakcji].GetStringOrNull();
+            transaction.adresPodmDrugaStrona = ws.Cells[transactionRow, CsvColumns.AdresPodmDrugaStrona].GetStringOrNull();
+            transaction.czyTransakcjaJestKorekta = ws.Cells[transactionRow, CsvColumns.CzyTransakcjaJestKorekta].GetStringOrNull();
+            transaction.dataDokKorygowanego = ws.Cells[transactionRow, CsvColumns.DataDokKorygowanego].GetStringOrNull();
+            transaction.idBiznesowyPodmDrugaStrona = ws.Cells[transactionRow, CsvColumns.IdBiznesowyPodmDrugaStrona].GetStringOrNull();
 
-            string DrugaStronaIdBiznesowy = ws.Cells[transactionRow, 13].GetStringOrNull();
-            string DrugaStronaRodzajMPDPodmiotu = ws.Cells[transactionRow, 14].GetStringOrNull();
+            string DrugaStronaIdBiznesowy = ws.Cells[transactionRow, CsvColumns.IdMPDPodmDrugaStronaIdBiznesowy].GetStringOrNull();
+            string DrugaStronaRodzajMPDPodmiotu = ws.Cells[transactionRow, CsvColumns.IdMPDPodmDrugaStronaRodzajMPDPodmiotuRaportujacego].GetStringOrNull();
 
             if(DrugaStronaIdBiznesowy.NotNullOrEmpty() || DrugaStronaRodzajMPDPodmiotu.NotNullOrEmpty()) {
                 transaction.idMPDPodmDrugaStrona = new IdentyfikatorMPDPodmiotuDrugaStronaMT();
@@ -261,23 +261,21 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
                 transaction.idMPDPodmDrugaStrona.rodzajMPDPodmiotuRaportujacego = DrugaStronaRodzajMPDPodmiotu;
             }
 
-            transaction.krajPodmDrugaStrona = ws.Cells[transactionRow, 15].GetStringOrNull();
-            transaction.nazwaPodmDrugaStrona = ws.Cells[transactionRow, 16].GetStringOrNull();
-            transaction.nrDokKorygowanego = ws.Cells[transactionRow, 17].GetStringOrNull();
-            transaction.nrDokZewnetrznego = ws.Cells[transactionRow, 18].GetStringOrNull();
-            transaction.nrDokZrodl = ws.Cells[transactionRow, 19].GetStringOrNull();
-            transaction.nrERecepty = ws.Cells[transactionRow, 20].GetStringOrNull();
-            transaction.podstawaWydaniaLeku = ws.Cells[transactionRow, 21].GetStringOrNull();
-            transaction.przyczynaRoznicyInwentaryzacyjnej = ws.Cells[transactionRow, 22].GetStringOrNull();
-            transaction.rodzajDokZrodlSprz = ws.Cells[transactionRow, 23].GetStringOrNull();
-            transaction.rodzajPodmDrugaStrona = ws.Cells[transactionRow, 24].GetStringOrNull();
-            transaction.rodzajTransakcji = ws.Cells[transactionRow, 25].GetStringOrNull();
+            transaction.krajPodmDrugaStrona = ws.Cells[transactionRow, CsvColumns.KrajPodmDrugaStrona].GetStringOrNull();
+            transaction.nazwaPodmDrugaStrona = ws.Cells[transactionRow, CsvColumns.NazwaPodmDrugaStrona].GetStringOrNull();
+            transaction.nrDokKorygowanego = ws.Cells[transactionRow, CsvColumns.NrDokKorygowanego].GetStringOrNull();
+            transaction.nrDokZewnetrznego = ws.Cells[transactionRow, CsvColumns.NrDokZewnetrznego].GetStringOrNull();
+            transaction.nrDokZrodl = ws.Cells[transactionRow, CsvColumns.NrDokZrodl].GetStringOrNull();
+            transaction.nrERecepty = ws.Cells[transactionRow, CsvColumns.NrERecepty].GetStringOrNull();
+            transaction.podstawaWydaniaLeku = ws.Cells[transactionRow, CsvColumns.PodstawaWydaniaLeku].GetStringOrNull();
+            transaction.przyczynaRoznicyInwentaryzacyjnej = ws.Cells[transactionRow, CsvColumns.PrzyczynaRoznicyInwentaryzacyjnej].GetStringOrNull();
+            transaction.rodzajDokZrodlSprz = ws.Cells[transactionRow, CsvColumns.RodzajDokZrodlSprz].GetStringOrNull();
+            transaction.rodzajPodmDrugaStrona = ws.Cells[transactionRow, CsvColumns.RodzajPodmDrugaStrona].GetStringOrNull();
+            transaction.rodzajTransakcji = ws.Cells[transactionRow, CsvColumns.RodzajTransakcji].GetStringOrNull();
 
-            string nrDokSprzZakRefDokMag = ws.Cells[transactionRow, 26].GetStringOrNull();
+            string nrDokSprzZakRefDokMag = ws.Cells[transactionRow, CsvColumns.NrDokSprzZakRefDokMag].GetStringOrNull();
             if(nrDokSprzZakRefDokMag.NotNullOrEmpty()) {
-                string[] split = nrDokSprzZakRefDokMag.Split('~');
-
-                transaction.nrDokSprzZakRefDokMag = split;
+                transaction.nrDokSprzZakRefDokMag = nrDokSprzZakRefDokMag.Split('~');
             }
 
             return transaction;
@@ -286,30 +284,30 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
         private KomunikatTransakcjaOSPozMT CreateTransactionPositionFromRow(int transactionPositionRow) {
             KomunikatTransakcjaOSPozMT transactionPosition = new KomunikatTransakcjaOSPozMT();
 
-            transactionPosition.czyDotImportuDocelInterw = ws.Cells[transactionPositionRow, 27].GetStringOrNull();
-            transactionPosition.czyProduktWydanyZRefundacja = ws.Cells[transactionPositionRow, 28].GetStringOrNull();
-            transactionPosition.ilosc = ws.Cells[transactionPositionRow, 29].GetStringOrNull();
-            transactionPosition.iloscPoKorekcie = ws.Cells[transactionPositionRow, 30].GetStringOrNull();
-            transactionPosition.iloscPrzedKorekta = ws.Cells[transactionPositionRow, 31].GetStringOrNull();
-            transactionPosition.kodEAN = ws.Cells[transactionPositionRow, 32].GetStringOrNull();
-            transactionPosition.lp = ws.Cells[transactionPositionRow, 33].GetStringOrNull();
-            transactionPosition.nrPozycjiDokZrodl = ws.Cells[transactionPositionRow, 34].GetStringOrNull();
-            transactionPosition.nrZapotrzImportuDocelInterw = ws.Cells[transactionPositionRow, 35].GetStringOrNull();
-            transactionPosition.przyczynaKorekty = ws.Cells[transactionPositionRow, 36].GetStringOrNull();
-            transactionPosition.seria = ws.Cells[transactionPositionRow, 37].GetStringOrNull();
-            transactionPosition.dataWaznosciSerii = ws.Cells[transactionPositionRow, 38].GetStringOrNull();
-            transactionPosition.wartosc = ws.Cells[transactionPositionRow, 39].GetStringOrNull();
-            transactionPosition.wartoscPoKorekcie = ws.Cells[transactionPositionRow, 40].GetStringOrNull();
-            transactionPosition.wartoscPrzedKorekta = ws.Cells[transactionPositionRow, 41].GetStringOrNull();
+            transactionPosition.czyDotImportuDocelInterw = ws.Cells[transactionPositionRow, CsvColumns.CzyDotImportuDocelInterw].GetStringOrNull();
+            transactionPosition.czyProduktWydanyZRefundacja = ws.Cells[transactionPositionRow, CsvColumns.CzyProduktWydanyZRefundacja].GetStringOrNull();
+            transactionPosition.ilosc = ws.Cells[transactionPositionRow, CsvColumns.Ilosc].GetStringOrNull();
+            transactionPosition.iloscPoKorekcie = ws.Cells[transactionPositionRow, CsvColumns.IloscPoKorekcie].GetStringOrNull();
+            transactionPosition.iloscPrzedKorekta = ws.Cells[transactionPositionRow, CsvColumns.IloscPrzedKorekta].GetStringOrNull();
+            transactionPosition.kodEAN = ws.Cells[transactionPositionRow, CsvColumns.KodEANPozycjiTransakcji].GetStringOrNull();
+            transactionPosition.lp = ws.Cells[transactionPositionRow, CsvColumns.LpPozycjiTransakcji].GetStringOrNull();
+            transactionPosition.nrPozycjiDokZrodl = ws.Cells[transactionPositionRow, CsvColumns.NrPozycjiDokZrodl].GetStringOrNull();
+            transactionPosition.nrZapotrzImportuDocelInterw = ws.Cells[transactionPositionRow, CsvColumns.NrZapotrzImportuDocelInterw].GetStringOrNull();
+            transactionPosition.przyczynaKorekty = ws.Cells[transactionPositionRow, CsvColumns.PrzyczynaKorekty].GetStringOrNull();
+            transactionPosition.seria = ws.Cells[transactionPositionRow, CsvColumns.Seria].GetStringOrNull();
+            transactionPosition.dataWaznosciSerii = ws.Cells[transactionPositionRow, CsvColumns.DataWaznosciSerii].GetStringOrNull();
+            transactionPosition.wartosc = ws.Cells[transactionPositionRow, CsvColumns.Wartosc].GetStringOrNull();
+            transactionPosition.wartoscPoKorekcie = ws.Cells[transactionPositionRow, CsvColumns.WartoscPoKorekcie].GetStringOrNull();
+            transactionPosition.wartoscPrzedKorekta = ws.Cells[transactionPositionRow, CsvColumns.WartoscPrzedKorekta].GetStringOrNull();
 
-            string StanIloscDostepny = ws.Cells[transactionPositionRow, 42].GetStringOrNull();
-            string StanIloscDostepnySeria = ws.Cells[transactionPositionRow, 43].GetStringOrNull();
-            string StanIloscWstrzWycof = ws.Cells[transactionPositionRow, 44].GetStringOrNull();
-            string StanIloscWstrzWycofSeria = ws.Cells[transactionPositionRow, 45].GetStringOrNull();
-            string StanWartoscDostepny = ws.Cells[transactionPositionRow, 46].GetStringOrNull();
-            string StanWartoscDostepnySeria = ws.Cells[transactionPositionRow, 47].GetStringOrNull();
-            string StanWartoscWstrzWycof = ws.Cells[transactionPositionRow, 48].GetStringOrNull();
-            string StanWartoscWstrzWycofSeria = ws.Cells[transactionPositionRow, 49].GetStringOrNull();
+            string StanIloscDostepny = ws.Cells[transactionPositionRow, CsvColumns.StanIloscDostepny].GetStringOrNull();
+            string StanIloscDostepnySeria = ws.Cells[transactionPositionRow, CsvColumns.StanIloscDostepnySeria].GetStringOrNull();
+            string StanIloscWstrzWycof = ws.Cells[transactionPositionRow, CsvColumns.StanIloscWstrzWycof].GetStringOrNull();
+            string StanIloscWstrzWycofSeria = ws.Cells[transactionPositionRow, CsvColumns.StanIloscWstrzWycofSeria].GetStringOrNull();
+            string StanWartoscDostepny = ws.Cells[transactionPositionRow, CsvColumns.StanWartoscDostepny].GetStringOrNull();
+            string StanWartoscDostepnySeria = ws.Cells[transactionPositionRow, CsvColumns.StanWartoscDostepnySeria].GetStringOrNull();
+            string StanWartoscWstrzWycof = ws.Cells[transactionPositionRow, CsvColumns.StanWartoscWstrzWycof].GetStringOrNull();
+            string StanWartoscWstrzWycofSeria = ws.Cells[transactionPositionRow, CsvColumns.StanWartoscWstrzWycofSeria].GetStringOrNull();
 
             if(StanIloscDostepny.NotNullOrEmpty() || StanIloscDostepnySeria.NotNullOrEmpty() || StanIloscWstrzWycof.NotNullOrEmpty() || StanIloscWstrzWycofSeria.NotNullOrEmpty() || StanWartoscDostepny.NotNullOrEmpty() || StanWartoscDostepnySeria.NotNullOrEmpty() || StanWartoscWstrzWycof.NotNullOrEmpty() || StanWartoscWstrzWycofSeria.NotNullOrEmpty()) {
                 transactionPosition.komunikatTransakcjaOSPozStanMT = new KomunikatTransakcjaOSPozStanMT();
@@ -324,14 +322,14 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
                 transactionPosition.komunikatTransakcjaOSPozStanMT.stanWartoscWstrzWycofSeria = StanWartoscWstrzWycofSeria;
             }
 
-            string ZapDawka = ws.Cells[transactionPositionRow, 50].GetStringOrNull();
-            string ZapKodEAN = ws.Cells[transactionPositionRow, 51].GetStringOrNull();
-            string ZapKrajPochodzenia = ws.Cells[transactionPositionRow, 52].GetStringOrNull();
-            string ZapNazwaHandlowa = ws.Cells[transactionPositionRow, 53].GetStringOrNull();
-            string ZapNazwaMiedzynarodowa = ws.Cells[transactionPositionRow, 54].GetStringOrNull();
-            string ZapPostac = ws.Cells[transactionPositionRow, 55].GetStringOrNull();
-            string ZapProducent = ws.Cells[transactionPositionRow, 56].GetStringOrNull();
-            string ZapWielkoscOpakowania = ws.Cells[transactionPositionRow, 57].GetStringOrNull();
+            string ZapDawka = ws.Cells[transactionPositionRow, CsvColumns.Dawka].GetStringOrNull();
+            string ZapKodEAN = ws.Cells[transactionPositionRow, CsvColumns.KodEANPozZap].GetStringOrNull();
+            string ZapKrajPochodzenia = ws.Cells[transactionPositionRow, CsvColumns.KrajPochodzenia].GetStringOrNull();
+            string ZapNazwaHandlowa = ws.Cells[transactionPositionRow, CsvColumns.NazwaHandlowa].GetStringOrNull();
+            string ZapNazwaMiedzynarodowa = ws.Cells[transactionPositionRow, CsvColumns.NazwaMiedzynarodowa].GetStringOrNull();
+            string ZapPostac = ws.Cells[transactionPositionRow, CsvColumns.Postac].GetStringOrNull();
+            string ZapProducent = ws.Cells[transactionPositionRow, CsvColumns.Producent].GetStringOrNull();
+            string ZapWielkoscOpakowania = ws.Cells[transactionPositionRow, CsvColumns.WielkoscOpakowania].GetStringOrNull();
 
             if(ZapDawka.NotNullOrEmpty() || ZapKodEAN.NotNullOrEmpty() || ZapKrajPochodzenia.NotNullOrEmpty() || ZapNazwaHandlowa.NotNullOrEmpty() || ZapNazwaMiedzynarodowa.NotNullOrEmpty() || ZapPostac.NotNullOrEmpty() || ZapProducent.NotNullOrEmpty() || ZapWielkoscOpakowania.NotNullOrEmpty()) {
                 transactionPosition.komunikatTransakcjaOSPozZapMT = new KomunikatTransakcjaOSPozZapMT();

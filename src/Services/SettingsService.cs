@@ -1,3 +1,4 @@
+using LANBENEX.ZSMOPLMsg.Gui.Consts;
 using LANBENEX.ZSMOPLMsg.Gui.Properties;
 using LANBENEX.ZSMOPLMsg.Gui.Services.Interfaces;
 using System;
@@ -33,7 +34,7 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
                 if (string.IsNullOrEmpty(endpoint))
                 {
                     // Use default web service endpoint.
-                    return new Uri("https://zsmopl.ezdrowie.gov.pl/cxf/zsmopl/ws/");
+                    return new Uri(Endpoints.ZsmoplMessageEndpoint);
                 }
 
                 return new Uri(endpoint);
@@ -49,7 +50,7 @@ namespace LANBENEX.ZSMOPLMsg.Gui.Services
                 if (string.IsNullOrEmpty(endpoint))
                 {
                     // Use default web service endpoint.
-                    return new Uri("https://zsmopl.ezdrowie.gov.pl/cxf/statuskomunikatudmz/");
+                    return new Uri(Endpoints.ZsmoplGetStatusEndpoint);
                 }
 
                 return new Uri(endpoint);

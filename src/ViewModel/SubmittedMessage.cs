@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using LANBENEX.ZSMOPLMsg.Gui.Consts;
 using GalaSoft.MvvmLight;
 
 namespace LANBENEX.ZSMOPLMsg.Gui.ViewModel
@@ -8,9 +9,9 @@ namespace LANBENEX.ZSMOPLMsg.Gui.ViewModel
     {
         private static readonly string[] allowRecheckStatuses = new string[]
         {
-            "Brak autoryzacji",
-            "Oczekuje na weryfikację",
-            "Identyfikator komunikatu jest niepoprawny, nie istnieje lub oczekuje na przetworzenie"
+            ZsmoplMessageStatus.Unauthorized,
+            ZsmoplMessageStatus.PendingVerification,
+            ZsmoplMessageStatus.IncorrectIdentifier
         };
 
         public string SourceFileName { get; set; }
